@@ -730,6 +730,7 @@ namespace NoteHelper
             this.tblPrevPage.Name = "tblPrevPage";
             this.tblPrevPage.Size = new System.Drawing.Size(36, 36);
             this.tblPrevPage.Text = "上一页";
+            this.tblPrevPage.Click += new System.EventHandler(this.tblPrevPage_Click);
             // 
             // tblNextPage
             // 
@@ -740,6 +741,7 @@ namespace NoteHelper
             this.tblNextPage.Name = "tblNextPage";
             this.tblNextPage.Size = new System.Drawing.Size(36, 36);
             this.tblNextPage.Text = "下一页";
+            this.tblNextPage.Click += new System.EventHandler(this.tblNextPage_Click);
             // 
             // lblPageInfo
             // 

@@ -39,14 +39,16 @@ namespace NoteHelper
                     DocType newDoc = new DocType();
                     newDoc.Name = frm.DocTypeName;
                     // With a category selected, the new one becomes its child: LinkParentID points
-                    // at the selection's PID. With nothing selected, the order and parent fields
-                    // keep their defaults.
+                    // at the selection's PID. With nothing selected, the parent fields keep their
+                    // defaults. The new category is ordered after the last of its siblings.
                     if (seldoc != null)
                     {
                         newDoc.LinkParentID = seldoc.PID;
                         newDoc.ParentID = seldoc.ParentID;
-                        newDoc.OrderID = seldoc.OrderID + 1;
                     }
+                    TreeNode lastNode = (tvInfo.SelectedNode == null ? tvInfo.Nodes[0] : tvInfo.SelectedNode).LastNode;
+                    if (lastNode != null)
+                        newDoc.OrderID = ((DocType)lastNode.Tag).OrderID + 1;
                     new DataDocType().Insert(newDoc);
                     TreeNode node = new TreeNode(newDoc.Name);
                     node.Tag = newDoc;
@@ -178,7 +180,7 @@ namespace NoteHelper
             try
             {
                 frm.DocTitle = doc.Title;
-                frm.DocText = doc.Intro;
+                frm.DocText = new DataDocInfo().getDocText(doc);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     doc.Title = frm.DocTitle;
@@ -190,7 +192,6 @@ namespace NoteHelper
                     ListViewItem item = lvInfo.SelectedItems[0];
                     item.Text = doc.Title;
                     item.Tag = doc;
-                    lvInfo.Items[item.Index] = item;
                 }
             }
             finally
@@ -645,6 +646,17 @@ namespace NoteHelper
         }
         private void miDoc_Refresh_Click(object sender, EventArgs e)
         {
+            m_currentpage = 1;
+            this.Doc_Refresh();
+        }
+        private void tblPrevPage_Click(object sender, EventArgs e)
+        {
+            m_currentpage--;
+            this.Doc_Refresh();
+        }
+        private void tblNextPage_Click(object sender, EventArgs e)
+        {
+            m_currentpage++;
             this.Doc_Refresh();
         }
         private void miDoc_Binary_Click(object sender, EventArgs e)
@@ -671,6 +683,7 @@ namespace NoteHelper
             // The search text is cleared first so that Doc_Refresh filters by the newly selected
             // category instead of the old keyword.
             cboKeys.Text = string.Empty;
+            m_currentpage = 1;
             this.Doc_Refresh();
             this.SetMenuState();
         }
