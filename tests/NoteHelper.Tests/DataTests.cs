@@ -69,6 +69,7 @@ namespace NoteHelper.Tests
             {
             }
             Assert.Equal(0, new FileInfo(destination).Length);
+            File.Delete(destination);
         }
     }
 }
