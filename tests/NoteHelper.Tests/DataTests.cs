@@ -63,7 +63,7 @@ namespace NoteHelper.Tests
             try
             {
                 new JRO.JetEngine().CompactDatabase("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + App.DbFile, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destination);
-                Assert.True(false, "the destination was overwritten");
+                Assert.Fail("the destination was overwritten");
             }
             catch (IOException)
             {
