@@ -128,7 +128,7 @@ namespace NoteHelper.Tests
         public void CategoriesMoveUpAndDownAmongTheirSiblings()
         {
             App.Reset();
-            DocType a = AddType("A", null);
+            AddType("A", null);
             frmMain form = App.Start();
             try
             {
