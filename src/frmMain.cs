@@ -301,6 +301,7 @@ namespace NoteHelper
                     item.SubItems.Add(info.FileSize);
                     item.Tag = info;
                     lvBinary.Items.Add(item);
+                    this.UpdateDataCount();
                 }
             }
             finally
@@ -318,6 +319,7 @@ namespace NoteHelper
             DocBinary info = (DocBinary)lvBinary.SelectedItems[0].Tag;
             new DataDocInfo().Delete(info);
             lvBinary.SelectedItems[0].Remove();
+            this.UpdateDataCount();
         }
         private void DocBinary_Download(DocBinary info)
         {
@@ -738,6 +740,7 @@ namespace NoteHelper
                     // Nothing here checks that the chosen file is a database.
                     File.Copy(dialog.FileName, string.Format("{0}\\db.mdb", IOStream.AssemblyPath), true);
                     ShowMessage.Information("恢复数据库完成!");
+                    this.UpdateDataCount();
                     this.LoadDocType();
                     lvBinary.Items.Clear();
                 }

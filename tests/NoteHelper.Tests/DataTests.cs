@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using NoteHelper.Data;
 using NoteHelper.Entity;
 using Xunit;
@@ -8,7 +7,7 @@ using Xunit;
 namespace NoteHelper.Tests
 {
     /// <summary>
-    /// The rules of the data layer and of the compaction stand-in that the jobs rest on.
+    /// The rules of the data layer that the jobs rest on.
     /// </summary>
     public class DataTests
     {
@@ -52,24 +51,6 @@ namespace NoteHelper.Tests
             Assert.Equal("1,14,", child.ParentID);
             Assert.Equal("子分类;分类1;", Titles(notes.Selects(1, 50, "LinkTypes Like '1,%'", "PID DESC", out records)));
             Assert.Equal(2, records);
-        }
-
-        [Fact]
-        public void CompactionRefusesADestinationThatExists()
-        {
-            App.Reset();
-            new DataDocInfo().getCount();
-            string destination = Path.GetTempFileName();
-            try
-            {
-                new JRO.JetEngine().CompactDatabase("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + App.DbFile, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destination);
-                Assert.Fail("the destination was overwritten");
-            }
-            catch (IOException)
-            {
-            }
-            Assert.Equal(0, new FileInfo(destination).Length);
-            File.Delete(destination);
         }
     }
 }

@@ -335,6 +335,7 @@ namespace NoteHelper.Tests
                     answers.Dialog("frmBinary", "btnOK", "txtFile", source);
                     answers.Common(target).Message(DialogResult.OK).Message(DialogResult.Yes);
                     App.Click(form, "miBinary_Upload");
+                    Assert.Equal("1", App.Text(form, "lblBinarys"));
                     Assert.Equal("notehelper-upload.bin|bin|2.93 KB", files.Items[0].Text + "|" + files.Items[0].SubItems[1].Text + "|" + files.Items[0].SubItems[2].Text);
                     App.Click(form, "tblDoc_Refresh");
                     Assert.Equal("√", App.Notes(form).Items[0].SubItems[1].Text);
@@ -347,6 +348,7 @@ namespace NoteHelper.Tests
                     answers.Done();
                 }
                 Assert.Empty(files.Items);
+                Assert.Equal("0", App.Text(form, "lblBinarys"));
                 Assert.Equal(0, new DataDocInfo().getCount()[1]);
             }
             finally
@@ -360,6 +362,10 @@ namespace NoteHelper.Tests
         {
             App.Reset();
             DocType type = AddType("甲", null);
+            DocBinary file = new DocBinary();
+            file.LinkDocID = AddNote(type, "笔记").PID;
+            file.Binary = new byte[] { 1 };
+            new DataDocInfo().InsertBinary(file);
             string backup = Path.Combine(Path.GetTempPath(), "notehelper-backup.mdb");
             File.Delete(backup);
             frmMain form = App.Start();
@@ -369,13 +375,17 @@ namespace NoteHelper.Tests
                 {
                     answers.Common(backup).Message(DialogResult.OK);
                     App.Click(form, "miSystem_backup");
-                    AddType("乙", null);
-                    AddNote(type, new string('x', 200000));
+                    App.Select(form, App.Tree(form).Nodes[0].Nodes[0]);
+                    answers.Message(DialogResult.Yes);
+                    App.Click(form, "miType_Delete");
+                    Assert.Equal("0", App.Text(form, "lblDocs"));
                     answers.Common(backup).Message(DialogResult.OK);
                     App.Click(form, "miSyste_Restore");
                     answers.Done();
                 }
                 Assert.Equal("个人知识库(甲;);", Names(App.Tree(form).Nodes));
+                Assert.Equal("1", App.Text(form, "lblDocs"));
+                Assert.Equal("1", App.Text(form, "lblBinarys"));
                 AddNote(type, new string('x', 200000));
                 new DataDocInfo().Delete(AddNote(type, new string('y', 200000)));
                 long size = new FileInfo(App.DbFile).Length;
@@ -387,7 +397,7 @@ namespace NoteHelper.Tests
                 }
                 Assert.True(new FileInfo(App.DbFile).Length < size);
                 Assert.Empty(Directory.GetFiles(IOStream.AssemblyPath, "*.bak"));
-                Assert.Equal(1, new DataDocInfo().getCount()[0]);
+                Assert.Equal(2, new DataDocInfo().getCount()[0]);
             }
             finally
             {
