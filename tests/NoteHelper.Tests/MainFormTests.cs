@@ -38,6 +38,13 @@ namespace NoteHelper.Tests
             new DataDocInfo().Insert(info);
             return info;
         }
+        private static void AddFile(DocInfo note)
+        {
+            DocBinary file = new DocBinary();
+            file.LinkDocID = note.PID;
+            file.Binary = new byte[] { 1 };
+            new DataDocInfo().InsertBinary(file);
+        }
         private static string Names(TreeNodeCollection nodes)
         {
             string names = string.Empty;
@@ -171,10 +178,7 @@ namespace NoteHelper.Tests
             App.Reset();
             DocType a = AddType("A", null);
             DocType b = AddType("B", null);
-            DocBinary file = new DocBinary();
-            file.LinkDocID = AddNote(AddType("A1", a), "a1").PID;
-            file.Binary = new byte[] { 1 };
-            new DataDocInfo().InsertBinary(file);
+            AddFile(AddNote(AddType("A1", a), "a1"));
             AddNote(a, "a");
             AddNote(b, "b");
             frmMain form = App.Start();
@@ -362,10 +366,7 @@ namespace NoteHelper.Tests
         {
             App.Reset();
             DocType type = AddType("甲", null);
-            DocBinary file = new DocBinary();
-            file.LinkDocID = AddNote(type, "笔记").PID;
-            file.Binary = new byte[] { 1 };
-            new DataDocInfo().InsertBinary(file);
+            AddFile(AddNote(type, "笔记"));
             string backup = Path.Combine(Path.GetTempPath(), "notehelper-backup.mdb");
             File.Delete(backup);
             frmMain form = App.Start();
