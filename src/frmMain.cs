@@ -759,6 +759,7 @@ namespace NoteHelper
         {
             frmAbout frm = new frmAbout();
             frm.ShowDialog();
+            frm.Dispose();
         }
         private void cmmNotify_Open_Click(object sender, EventArgs e)
         {
