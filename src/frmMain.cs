@@ -68,7 +68,7 @@ namespace NoteHelper
         }
         private void DocType_Update()
         {
-            if (!this.getIsSelectRootNode)
+            if (!this.getIsSelectDocType)
                 return;
             DocType doc = this.getSelectDocType;
             if (doc == null)
@@ -93,7 +93,7 @@ namespace NoteHelper
         }
         private void DocType_Delete()
         {
-            if (!this.getIsSelectRootNode)
+            if (!this.getIsSelectDocType)
                 return;
             if (ShowMessage.QuestionYesNo("此操作将删除当前分类下的所有分类及与其相关的知识信息,确认要删除吗?") != DialogResult.Yes)
                 return;
@@ -108,7 +108,7 @@ namespace NoteHelper
         }
         private void DocType_Move(int t)
         {
-            if (!this.getIsSelectRootNode)
+            if (!this.getIsSelectDocType)
                 return;
             DocType doc=this.getSelectDocType;
             if (doc == null)
@@ -440,7 +440,7 @@ namespace NoteHelper
         }
         private void SetMenuState()
         {
-            bool isenabled = this.getIsSelectRootNode;
+            bool isenabled = this.getIsSelectDocType;
 
             this.miType_Delete.Enabled = isenabled;
             // SelectedNode is only dereferenced after isenabled is true, which guarantees a node
@@ -487,7 +487,7 @@ namespace NoteHelper
         /// has no Tag, so it yields false, and category edit, delete, move and note insert are
         /// disabled there.
         /// </summary>
-        private bool getIsSelectRootNode
+        private bool getIsSelectDocType
         {
             get
             {
