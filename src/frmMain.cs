@@ -106,7 +106,7 @@ namespace NoteHelper
             lvInfo.Items.Clear();
             this.UpdateDataCount();
         }
-        private void DocType_Move(int t)
+        private void DocType_Move(int direction)
         {
             if (!this.getIsSelectDocType)
                 return;
@@ -117,7 +117,7 @@ namespace NoteHelper
             // 2 means move up (swap with the previous sibling), and any other value means move
             // down. The sibling is read without a null check, so callers rely on SetMenuState
             // enabling the command only when that sibling exists.
-            if (t == 2)
+            if (direction == 2)
             {
                 DocType prevdoc = (DocType)tvInfo.SelectedNode.PrevNode.Tag;
                 // The two OrderIDs are swapped in memory first, then both rows are written. The
@@ -360,9 +360,9 @@ namespace NoteHelper
         {
             // Index 0 is the note total and index 1 the attachment total, matching the two status
             // bar labels.
-            int[] c = new DataDocInfo().getCount();
-            lblDocs.Text = c[0].ToString();
-            lblBinarys.Text = c[1].ToString();
+            int[] counts = new DataDocInfo().getCount();
+            lblDocs.Text = counts[0].ToString();
+            lblBinarys.Text = counts[1].ToString();
         }
         private void AddDoc(DocInfo info)
         {
@@ -592,13 +592,13 @@ namespace NoteHelper
                 this.cboKeys.Items.Clear();
                 // The file is read with Encoding.Default, the system ANSI code page. It has to be
                 // written back in the same encoding for non-ASCII keywords to survive.
-                string t = IOStream.ReadFile(m_searchFile, Encoding.Default);
-                string[] vl = t.Split('\n');
-                for (int i = 0; i < vl.Length; i++)
+                string text = IOStream.ReadFile(m_searchFile, Encoding.Default);
+                string[] keys = text.Split('\n');
+                for (int i = 0; i < keys.Length; i++)
                 {
-                    if (vl[i].Length == 0)
+                    if (keys[i].Length == 0)
                         continue;
-                    cboKeys.Items.Add(vl[i]);
+                    cboKeys.Items.Add(keys[i]);
                 }
             }
             // Counts, the tree and menu states are set in this order. SetMenuState reads the tree
