@@ -19,7 +19,7 @@ namespace NoteHelper
         private int m_currentpage = 1;
         private int m_pagesize = 50;
         private string m_searchFile;
-        private frmSplash m_splsh;
+        private frmSplash m_splash;
 
         public frmMain()
         {
@@ -581,10 +581,10 @@ namespace NoteHelper
             // The tray balloon shows for 3000 ms. The splash form receives this form and the tray
             // menu so it can reach them.
             m_notify.ShowBalloonTip(3000);
-            m_splsh = new frmSplash();
-            m_splsh.m_parent = this;
-            m_splsh.ContextMenuStrip = this.cmmNotify;
-            m_splsh.Show();
+            m_splash = new frmSplash();
+            m_splash.m_parent = this;
+            m_splash.ContextMenuStrip = this.cmmNotify;
+            m_splash.Show();
             // key.dat lives next to the executable and stores one remembered keyword per line.
             m_searchFile =string.Format("{0}\\key.dat", IOStream.AssemblyPath);
             if (System.IO.File.Exists(m_searchFile))

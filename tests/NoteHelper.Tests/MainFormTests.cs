@@ -75,7 +75,7 @@ namespace NoteHelper.Tests
                 Assert.Equal("1", App.Text(form, "lblDocs"));
                 Assert.Equal("笔记|O'Brien|", Keys(form));
                 Assert.True(App.Get<NotifyIcon>(form, "m_notify").Visible);
-                frmSplash splash = App.Get<frmSplash>(form, "m_splsh");
+                frmSplash splash = App.Get<frmSplash>(form, "m_splash");
                 Assert.True(splash.Visible && splash.TopMost);
                 DateTime end = DateTime.Now.AddSeconds(5);
                 while (!splash.IsDisposed && DateTime.Now < end)
