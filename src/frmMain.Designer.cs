@@ -22,7 +22,7 @@ namespace NoteHelper
             this.miMain = new System.Windows.Forms.MenuStrip();
             this.miSystem = new System.Windows.Forms.ToolStripMenuItem();
             this.miSystem_backup = new System.Windows.Forms.ToolStripMenuItem();
-            this.miSyste_Restore = new System.Windows.Forms.ToolStripMenuItem();
+            this.miSystem_Restore = new System.Windows.Forms.ToolStripMenuItem();
             this.miSystem_Rar = new System.Windows.Forms.ToolStripMenuItem();
             this.miSystem_sp = new System.Windows.Forms.ToolStripSeparator();
             this.miSystem_exit = new System.Windows.Forms.ToolStripMenuItem();
@@ -164,7 +164,7 @@ namespace NoteHelper
             // 
             this.miSystem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.miSystem_backup,
-            this.miSyste_Restore,
+            this.miSystem_Restore,
             this.miSystem_Rar,
             this.miSystem_sp,
             this.miSystem_exit});
@@ -179,12 +179,12 @@ namespace NoteHelper
             this.miSystem_backup.Text = "数据备份";
             this.miSystem_backup.Click += new System.EventHandler(this.miSystem_backup_Click);
             // 
-            // miSyste_Restore
+            // miSystem_Restore
             // 
-            this.miSyste_Restore.Name = "miSyste_Restore";
-            this.miSyste_Restore.Size = new System.Drawing.Size(122, 22);
-            this.miSyste_Restore.Text = "恢复数据";
-            this.miSyste_Restore.Click += new System.EventHandler(this.miSyste_Restore_Click);
+            this.miSystem_Restore.Name = "miSystem_Restore";
+            this.miSystem_Restore.Size = new System.Drawing.Size(122, 22);
+            this.miSystem_Restore.Text = "恢复数据";
+            this.miSystem_Restore.Click += new System.EventHandler(this.miSystem_Restore_Click);
             // 
             // miSystem_Rar
             // 
@@ -1226,7 +1226,7 @@ namespace NoteHelper
         private System.Windows.Forms.ToolStripMenuItem miDoc_View;
         private System.Windows.Forms.TabPage tblDetails;
         private System.Windows.Forms.RichTextBox rchText;
-        private System.Windows.Forms.ToolStripMenuItem miSyste_Restore;
+        private System.Windows.Forms.ToolStripMenuItem miSystem_Restore;
         private System.Windows.Forms.NotifyIcon m_notify;
         private System.Windows.Forms.ContextMenuStrip cmmNotify;
         private System.Windows.Forms.ToolStripMenuItem cmmNotify_Open;

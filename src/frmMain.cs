@@ -728,7 +728,7 @@ namespace NoteHelper
                     dialog.Dispose();
             }
         }
-        private void miSyste_Restore_Click(object sender, EventArgs e)
+        private void miSystem_Restore_Click(object sender, EventArgs e)
         {
             OpenFileDialog dialog = new OpenFileDialog();
             try

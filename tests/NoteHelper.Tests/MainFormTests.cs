@@ -381,7 +381,7 @@ namespace NoteHelper.Tests
                     App.Click(form, "miType_Delete");
                     Assert.Equal("0", App.Text(form, "lblDocs"));
                     answers.Common(backup).Message(DialogResult.OK);
-                    App.Click(form, "miSyste_Restore");
+                    App.Click(form, "miSystem_Restore");
                     answers.Done();
                 }
                 Assert.Equal("个人知识库(甲;);", Names(App.Tree(form).Nodes));
